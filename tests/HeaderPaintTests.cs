@@ -39,6 +39,26 @@ namespace NsfToPstConvertor.Tests
         }
 
         [Fact]
+        public void AboutWindowHeaderHasNoDividerAt374()
+        {
+            using (AboutForm form = new AboutForm())
+            using (Bitmap bitmap = HeaderPaintTests.DrawHeader(form.panelHeader))
+            {
+                foreach (int x in new int[] { 85, 181, 278 })
+                {
+                    Assert.True(HeaderPaintTests.IsDimGray(bitmap, x, 15), "top of divider " + x);
+                    Assert.True(HeaderPaintTests.IsDimGray(bitmap, x, 60), "bottom of divider " + x);
+                }
+                Assert.True(HeaderPaintTests.IsDimGray(bitmap, 400, 5));
+                Assert.True(HeaderPaintTests.IsDimGray(bitmap, 400, 70));
+                for (int y = 15; y <= 60; y++)
+                {
+                    Assert.False(HeaderPaintTests.IsDimGray(bitmap, 374, y), "x 374, y " + y);
+                }
+            }
+        }
+
+        [Fact]
         public void PaintersIgnoreANullControl()
         {
             Assert.Null(Record.Exception(() => StaticExtensionClass.DrawBorderOnFocused(null)));
