@@ -11,7 +11,7 @@ namespace NsfToPstConvertor
     internal class MainForm : Form
     {
         internal Panel panelHeader;
-        internal Button btnAbout;
+        private Button btnAbout;
 
         public MainForm()
         {
