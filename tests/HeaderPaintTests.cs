@@ -21,19 +21,24 @@ namespace NsfToPstConvertor.Tests
             return bitmap.GetPixel(x, y).ToArgb() == Color.DimGray.ToArgb();
         }
 
+        private static void AssertDividersAndRules(Bitmap bitmap, int[] dividers, int ruleX)
+        {
+            foreach (int x in dividers)
+            {
+                Assert.True(HeaderPaintTests.IsDimGray(bitmap, x, 15), "top of divider " + x);
+                Assert.True(HeaderPaintTests.IsDimGray(bitmap, x, 60), "bottom of divider " + x);
+            }
+            Assert.True(HeaderPaintTests.IsDimGray(bitmap, ruleX, 5));
+            Assert.True(HeaderPaintTests.IsDimGray(bitmap, ruleX, 70));
+        }
+
         [Fact]
         public void MainWindowHeaderShowsFourDividersAndTwoRules()
         {
             using (MainForm form = new MainForm())
             using (Bitmap bitmap = HeaderPaintTests.DrawHeader(form.panelHeader))
             {
-                foreach (int x in new int[] { 85, 181, 278, 374 })
-                {
-                    Assert.True(HeaderPaintTests.IsDimGray(bitmap, x, 15), "top of divider " + x);
-                    Assert.True(HeaderPaintTests.IsDimGray(bitmap, x, 60), "bottom of divider " + x);
-                }
-                Assert.True(HeaderPaintTests.IsDimGray(bitmap, 500, 5));
-                Assert.True(HeaderPaintTests.IsDimGray(bitmap, 500, 70));
+                HeaderPaintTests.AssertDividersAndRules(bitmap, new int[] { 85, 181, 278, 374 }, 500);
                 Assert.False(HeaderPaintTests.IsDimGray(bitmap, 130, 40));
             }
         }
@@ -44,13 +49,7 @@ namespace NsfToPstConvertor.Tests
             using (AboutForm form = new AboutForm())
             using (Bitmap bitmap = HeaderPaintTests.DrawHeader(form.panelHeader))
             {
-                foreach (int x in new int[] { 85, 181, 278 })
-                {
-                    Assert.True(HeaderPaintTests.IsDimGray(bitmap, x, 15), "top of divider " + x);
-                    Assert.True(HeaderPaintTests.IsDimGray(bitmap, x, 60), "bottom of divider " + x);
-                }
-                Assert.True(HeaderPaintTests.IsDimGray(bitmap, 400, 5));
-                Assert.True(HeaderPaintTests.IsDimGray(bitmap, 400, 70));
+                HeaderPaintTests.AssertDividersAndRules(bitmap, new int[] { 85, 181, 278 }, 400);
                 for (int y = 15; y <= 60; y++)
                 {
                     Assert.False(HeaderPaintTests.IsDimGray(bitmap, 374, y), "x 374, y " + y);
