@@ -59,17 +59,18 @@ namespace NsfToPstConvertor
                 Control control = (Control) sender;
                 Graphics graphics = e.Graphics;
                 RectangleF clipBounds = e.Graphics.ClipBounds;
-                // The brush and pen are not disposed, so each paint creates new GDI objects.
-                Brush brush = new SolidBrush(Color.DimGray);
-                Pen pen = new Pen(brush, 1f);
-                graphics.DrawLine(pen, 0x55, 15, 0x55, 60);
-                graphics.DrawLine(pen, 0xb5, 15, 0xb5, 60);
-                graphics.DrawLine(pen, 0x116, 15, 0x116, 60);
-                graphics.DrawLine(pen, 0x176, 15, 0x176, 60);
-                // The horizontal rules run to x 0x546, which is 1350 pixels; drawing past a
-                // narrower control is clipped.
-                graphics.DrawLine(pen, 0, 5, 0x546, 5);
-                graphics.DrawLine(pen, 0, 70, 0x546, 70);
+                using (Brush brush = new SolidBrush(Color.DimGray))
+                using (Pen pen = new Pen(brush, 1f))
+                {
+                    graphics.DrawLine(pen, 0x55, 15, 0x55, 60);
+                    graphics.DrawLine(pen, 0xb5, 15, 0xb5, 60);
+                    graphics.DrawLine(pen, 0x116, 15, 0x116, 60);
+                    graphics.DrawLine(pen, 0x176, 15, 0x176, 60);
+                    // The horizontal rules run to x 0x546, which is 1350 pixels; drawing past a
+                    // narrower control is clipped.
+                    graphics.DrawLine(pen, 0, 5, 0x546, 5);
+                    graphics.DrawLine(pen, 0, 70, 0x546, 70);
+                }
             }
             catch
             {
@@ -87,13 +88,15 @@ namespace NsfToPstConvertor
                 Control control = (Control) sender;
                 Graphics graphics = e.Graphics;
                 RectangleF clipBounds = e.Graphics.ClipBounds;
-                Brush brush = new SolidBrush(Color.DimGray);
-                Pen pen = new Pen(brush, 1f);
-                graphics.DrawLine(pen, 0x55, 15, 0x55, 60);
-                graphics.DrawLine(pen, 0xb5, 15, 0xb5, 60);
-                graphics.DrawLine(pen, 0x116, 15, 0x116, 60);
-                graphics.DrawLine(pen, 0, 5, 0x546, 5);
-                graphics.DrawLine(pen, 0, 70, 0x546, 70);
+                using (Brush brush = new SolidBrush(Color.DimGray))
+                using (Pen pen = new Pen(brush, 1f))
+                {
+                    graphics.DrawLine(pen, 0x55, 15, 0x55, 60);
+                    graphics.DrawLine(pen, 0xb5, 15, 0xb5, 60);
+                    graphics.DrawLine(pen, 0x116, 15, 0x116, 60);
+                    graphics.DrawLine(pen, 0, 5, 0x546, 5);
+                    graphics.DrawLine(pen, 0, 70, 0x546, 70);
+                }
             }
             catch
             {
