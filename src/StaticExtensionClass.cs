@@ -56,9 +56,7 @@ namespace NsfToPstConvertor
         {
             try
             {
-                Control control = (Control) sender;
                 Graphics graphics = e.Graphics;
-                RectangleF clipBounds = e.Graphics.ClipBounds;
                 using (Brush brush = new SolidBrush(Color.DimGray))
                 using (Pen pen = new Pen(brush, 1f))
                 {
@@ -85,9 +83,7 @@ namespace NsfToPstConvertor
         {
             try
             {
-                Control control = (Control) sender;
                 Graphics graphics = e.Graphics;
-                RectangleF clipBounds = e.Graphics.ClipBounds;
                 using (Brush brush = new SolidBrush(Color.DimGray))
                 using (Pen pen = new Pen(brush, 1f))
                 {
