@@ -60,14 +60,14 @@ namespace NsfToPstConvertor
                 using (Brush brush = new SolidBrush(Color.DimGray))
                 using (Pen pen = new Pen(brush, 1f))
                 {
-                    graphics.DrawLine(pen, 0x55, 15, 0x55, 60);
-                    graphics.DrawLine(pen, 0xb5, 15, 0xb5, 60);
-                    graphics.DrawLine(pen, 0x116, 15, 0x116, 60);
-                    graphics.DrawLine(pen, 0x176, 15, 0x176, 60);
-                    // The horizontal rules run to x 0x546, which is 1350 pixels; drawing past a
-                    // narrower control is clipped.
-                    graphics.DrawLine(pen, 0, 5, 0x546, 5);
-                    graphics.DrawLine(pen, 0, 70, 0x546, 70);
+                    graphics.DrawLine(pen, 85, 15, 85, 60);
+                    graphics.DrawLine(pen, 181, 15, 181, 60);
+                    graphics.DrawLine(pen, 278, 15, 278, 60);
+                    graphics.DrawLine(pen, 374, 15, 374, 60);
+                    // The horizontal rules run to x 1350; drawing past a narrower control is
+                    // clipped.
+                    graphics.DrawLine(pen, 0, 5, 1350, 5);
+                    graphics.DrawLine(pen, 0, 70, 1350, 70);
                 }
             }
             catch
@@ -76,7 +76,7 @@ namespace NsfToPstConvertor
         }
 
         /// <summary>
-        /// Same layout as OnControlPaint without the divider at 0x176; any exception during
+        /// Same layout as OnControlPaint without the divider at 374; any exception during
         /// painting is swallowed.
         /// </summary>
         public static void OnControlPaintAbout(object sender, PaintEventArgs e)
@@ -87,11 +87,11 @@ namespace NsfToPstConvertor
                 using (Brush brush = new SolidBrush(Color.DimGray))
                 using (Pen pen = new Pen(brush, 1f))
                 {
-                    graphics.DrawLine(pen, 0x55, 15, 0x55, 60);
-                    graphics.DrawLine(pen, 0xb5, 15, 0xb5, 60);
-                    graphics.DrawLine(pen, 0x116, 15, 0x116, 60);
-                    graphics.DrawLine(pen, 0, 5, 0x546, 5);
-                    graphics.DrawLine(pen, 0, 70, 0x546, 70);
+                    graphics.DrawLine(pen, 85, 15, 85, 60);
+                    graphics.DrawLine(pen, 181, 15, 181, 60);
+                    graphics.DrawLine(pen, 278, 15, 278, 60);
+                    graphics.DrawLine(pen, 0, 5, 1350, 5);
+                    graphics.DrawLine(pen, 0, 70, 1350, 70);
                 }
             }
             catch
